@@ -21,4 +21,12 @@ namespace Devart.Data.PostgreSql.EnterpriseLibrary
 
     #endregion
   }
+
+	public class PgSqlDatabase : Database
+	{
+		public PgSqlDatabase(string connectionString)
+			: base(connectionString, Npgsql.NpgsqlFactory.Instance)
+		{
+		}
+	}
 }
